@@ -17,6 +17,11 @@ namespace ReportPro3_ReportDesign
     /// </summary>
     public static class Functions
     {
+        [System.STAThread]
+        public static void Main()
+        {
+            Start();
+        }
         public static void Start()
         {
             // Hands startup to the runtime by class name, so that string must match the
