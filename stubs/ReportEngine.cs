@@ -68,7 +68,8 @@ namespace ReportPro3
         public void LoadReport(string cFile) => this.cFile = cFile;
         public void SetReportStringAttribute(uint nAttribute, string cValue)
             => this.cFooter = nAttribute == 11015u ? cValue : this.cFooter;
-        public void Preview() => this.oOwner.ShowChild("Preview", File.ReadAllLines(this.cFile).Concat(new[] { "", this.cFooter }).ToArray());
+        public void Preview()
+            => this.oOwner.ShowChild("Preview", File.ReadAllLines(this.cFile).Concat(new[] { "", this.cFooter }).ToArray());
         public void Close() => this.cFile = null;
     }
 }

@@ -11,7 +11,7 @@ namespace ReportPro3
             this.Add("&Wizards", "&Standard Report", "Menu_StandardReportWizard",
                 "&Label Report", "Menu_LabelReportWizard", "&Cross-Tab Report", "Menu_CrossTabReportWizard");
             this.Add("&Reports", "&Customer", "Menu_RptCustomer", "&Sample", "Menu_RptSample",
-                "-", "", "C&onfigure...", "Menu_ConfigureReportPro");
+                "C&onfigure...", "Menu_ConfigureReportPro");
             this.Add("&Help", "&Index", "Menu_HelpIndex", "&Using Help", "Menu_HelpUsingHelp",
                 "&About...", "Menu_HelpAbout");
         }
