@@ -3,8 +3,6 @@ using XSharp.RDD;
 using Vulcan;
 using Vulcan.Rdd;
 using static XSharp.Conversions;
-using static ReportPro3_ReportDesign.Functions;
-using rp = ReportPro3;
 using Classmate;
 namespace ReportPro3_ReportDesign
 {
